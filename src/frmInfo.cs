@@ -88,14 +88,13 @@ namespace MwSt2020
             PanelEx1.Name = "PanelEx1";
             PanelEx1.Padding = new System.Windows.Forms.Padding(5);
             PanelEx1.Size = new System.Drawing.Size(460, 191);
-            var panelStyle = PanelEx1.Style;
-            panelStyle.Alignment = System.Drawing.StringAlignment.Center;
-            panelStyle.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            panelStyle.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            panelStyle.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
-            panelStyle.BorderWidth = 0;
-            panelStyle.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
-            panelStyle.GradientAngle = 90;
+            PanelEx1.Style.Alignment = System.Drawing.StringAlignment.Center;
+            PanelEx1.Style.BackColor1.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            PanelEx1.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
+            PanelEx1.Style.BorderColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBorder;
+            PanelEx1.Style.BorderWidth = 0;
+            PanelEx1.Style.ForeColor.ColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelText;
+            PanelEx1.Style.GradientAngle = 90;
             PanelEx1.TabIndex = 12;
             PanelEx1.Text = resources.GetString("PanelEx1.Text");
             // 
