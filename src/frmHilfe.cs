@@ -54,7 +54,7 @@ namespace MwSt2020
             // 
             // WebBrowser1
             // 
-            WebBrowser1.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+            WebBrowser1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             WebBrowser1.Location = new System.Drawing.Point(0, 60);
             WebBrowser1.MinimumSize = new System.Drawing.Size(20, 20);
             WebBrowser1.Name = "WebBrowser1";
