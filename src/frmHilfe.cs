@@ -371,7 +371,6 @@ namespace MwSt2020
             e.Cancel = true;
             var f = new frmHilfe();
             var url = WebBrowser1.StatusText;
-            e.Cancel = true;
             f.Show();
             f.WebBrowser1.Navigate(url);
         }
